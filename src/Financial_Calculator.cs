@@ -221,7 +221,7 @@ namespace Calculator_Application_SDD___Selvevan
                     Double MonthlyPayment = Total / LoanLength;
                     Monthly_Payment_TextBox.Text = Convert.ToString(MonthlyPayment);
                     Total_Amount_TextBox.Text = Convert.ToString(Total);
-
+                    History = String.Format("MonthlyPayment={0}\n TotalAmount={1}\n", MonthlyPayment, Total);
 
                 }
 

@@ -15,7 +15,7 @@ namespace Calculator_Application_SDD___Selvevan
         double CircleArea;
         /// <summary>
         /// CircleAreafr holds the computed area, π × r². The radius itself is kept in CircleArea,
-        /// and History takes the value of CircleArea. For example, a radius of "3" gives 9 × π,
+        /// and History takes the value of CircleAreafr. For example, a radius of "3" gives 9 × π,
         /// which Convert.ToString on .NET Framework prints to 15 significant digits as
         /// 28.2743338823081. The digit keys stop appending at four characters, so the largest typed
         /// radius is 9999, giving an area of about 3.14e8, well inside double range.
@@ -307,7 +307,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Circle_Area_TextBox.Text = Convert.ToString(CircleAreafr);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 1)
@@ -328,7 +328,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Circle_Area_TextBox.Text = Convert.ToString(CircleAreafr);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -349,7 +349,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 2)
@@ -370,7 +370,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -391,7 +391,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 3)
@@ -412,7 +412,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -433,7 +433,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Square_TextBox.Text = Convert.ToString(SquareArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 4)
@@ -454,7 +454,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Square_TextBox.Text = Convert.ToString(SquareArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -475,7 +475,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 5)
@@ -496,7 +496,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -517,7 +517,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 6)
@@ -538,7 +538,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
         }
         //End of One Button Click Event
@@ -565,7 +565,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Circle_Area_TextBox.Text = Convert.ToString(CircleAreafr);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 1)
@@ -586,7 +586,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Circle_Area_TextBox.Text = Convert.ToString(CircleAreafr);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -607,7 +607,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 2)
@@ -628,7 +628,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -649,7 +649,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 3)
@@ -670,7 +670,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -691,7 +691,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Square_TextBox.Text = Convert.ToString(SquareArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 4)
@@ -712,7 +712,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Square_TextBox.Text = Convert.ToString(SquareArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -733,7 +733,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 5)
@@ -754,7 +754,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -775,7 +775,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
             else if (i == 6)
             {
@@ -795,7 +795,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
         }
         //End of Two Button Click Event
@@ -822,7 +822,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Circle_Area_TextBox.Text = Convert.ToString(CircleAreafr);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 1)
@@ -843,7 +843,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Circle_Area_TextBox.Text = Convert.ToString(CircleAreafr);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -864,7 +864,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 2)
@@ -885,7 +885,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -906,7 +906,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 3)
@@ -927,7 +927,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -948,7 +948,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Square_TextBox.Text = Convert.ToString(SquareArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 4)
@@ -969,7 +969,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Square_TextBox.Text = Convert.ToString(SquareArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -990,7 +990,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 5)
@@ -1011,7 +1011,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -1032,7 +1032,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 6)
@@ -1053,7 +1053,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
         }
         //End of Three Button Click Event
@@ -1080,7 +1080,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Circle_Area_TextBox.Text = Convert.ToString(CircleAreafr);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 1)
@@ -1101,7 +1101,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Circle_Area_TextBox.Text = Convert.ToString(CircleAreafr);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -1122,7 +1122,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 2)
@@ -1143,7 +1143,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -1164,7 +1164,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 3)
@@ -1185,7 +1185,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -1206,7 +1206,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Square_TextBox.Text = Convert.ToString(SquareArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 4)
@@ -1227,7 +1227,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Square_TextBox.Text = Convert.ToString(SquareArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -1248,7 +1248,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 5)
@@ -1269,7 +1269,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -1290,7 +1290,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 6)
@@ -1311,7 +1311,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
         }
         //End of Four Button Click Event
@@ -1338,7 +1338,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Circle_Area_TextBox.Text = Convert.ToString(CircleAreafr);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 1)
@@ -1359,7 +1359,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Circle_Area_TextBox.Text = Convert.ToString(CircleAreafr);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -1380,7 +1380,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 2)
@@ -1401,7 +1401,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -1422,7 +1422,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 3)
@@ -1443,7 +1443,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -1464,7 +1464,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Square_TextBox.Text = Convert.ToString(SquareArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 4)
@@ -1485,7 +1485,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Square_TextBox.Text = Convert.ToString(SquareArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -1506,7 +1506,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 5)
@@ -1527,7 +1527,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -1548,7 +1548,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 6)
@@ -1569,7 +1569,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
         }
         //End of Five Button Click Event
@@ -1596,7 +1596,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Circle_Area_TextBox.Text = Convert.ToString(CircleAreafr);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 1)
@@ -1617,7 +1617,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Circle_Area_TextBox.Text = Convert.ToString(CircleAreafr);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -1638,7 +1638,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 2)
@@ -1659,7 +1659,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -1680,7 +1680,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 3)
@@ -1701,7 +1701,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -1722,7 +1722,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Square_TextBox.Text = Convert.ToString(SquareArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 4)
@@ -1743,7 +1743,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Square_TextBox.Text = Convert.ToString(SquareArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -1764,7 +1764,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 5)
@@ -1785,7 +1785,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -1806,7 +1806,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 6)
@@ -1827,7 +1827,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
         }
         //End of Six Button Click Event
@@ -1854,7 +1854,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Circle_Area_TextBox.Text = Convert.ToString(CircleAreafr);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 1)
@@ -1875,7 +1875,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Circle_Area_TextBox.Text = Convert.ToString(CircleAreafr);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -1896,7 +1896,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 2)
@@ -1917,7 +1917,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -1938,7 +1938,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 3)
@@ -1959,7 +1959,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -1980,7 +1980,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Square_TextBox.Text = Convert.ToString(SquareArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 4)
@@ -2001,7 +2001,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Square_TextBox.Text = Convert.ToString(SquareArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -2022,7 +2022,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 5)
@@ -2043,7 +2043,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -2064,7 +2064,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 6)
@@ -2085,7 +2085,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
         }
         //End of Seven Button Click Event
@@ -2112,7 +2112,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Circle_Area_TextBox.Text = Convert.ToString(CircleAreafr);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 1)
@@ -2133,7 +2133,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Circle_Area_TextBox.Text = Convert.ToString(CircleAreafr);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -2154,7 +2154,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 2)
@@ -2175,7 +2175,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -2196,7 +2196,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 3)
@@ -2217,7 +2217,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -2238,7 +2238,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Square_TextBox.Text = Convert.ToString(SquareArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 4)
@@ -2259,7 +2259,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Square_TextBox.Text = Convert.ToString(SquareArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -2280,7 +2280,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 5)
@@ -2301,7 +2301,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -2322,7 +2322,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 6)
@@ -2343,7 +2343,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
         }
         //End of Eight Button Click Event
@@ -2370,7 +2370,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Circle_Area_TextBox.Text = Convert.ToString(CircleAreafr);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 1)
@@ -2391,7 +2391,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Circle_Area_TextBox.Text = Convert.ToString(CircleAreafr);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -2412,7 +2412,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 2)
@@ -2433,7 +2433,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -2454,7 +2454,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 3)
@@ -2475,7 +2475,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -2496,7 +2496,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Square_TextBox.Text = Convert.ToString(SquareArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 4)
@@ -2517,7 +2517,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Square_TextBox.Text = Convert.ToString(SquareArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -2538,7 +2538,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 5)
@@ -2559,7 +2559,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -2580,7 +2580,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 6)
@@ -2601,7 +2601,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
         }
         //End of Nine Button Click Event
@@ -2741,7 +2741,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Circle_Area_TextBox.Text = Convert.ToString(CircleAreafr);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 1)
@@ -2762,7 +2762,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Circle_Area_TextBox.Text = Convert.ToString(CircleAreafr);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -2784,7 +2784,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 2)
@@ -2805,7 +2805,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -2826,7 +2826,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 3)
@@ -2847,7 +2847,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -2868,7 +2868,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Square_TextBox.Text = Convert.ToString(SquareArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 4)
@@ -2889,7 +2889,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Square_TextBox.Text = Convert.ToString(SquareArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -2910,7 +2910,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 5)
@@ -2931,7 +2931,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -2952,7 +2952,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 6)
@@ -2973,7 +2973,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
         }
         //End of Zero Button Click Event
@@ -3079,7 +3079,7 @@ namespace Calculator_Application_SDD___Selvevan
                     Circle_Area_TextBox.Text = Convert.ToString(CircleAreafr);
 
                     //Values of every shape are stored for history so the calculations carry across
-                    History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea+ "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                    History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea+ "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
                 }
                 else if (i == 1)
@@ -3097,7 +3097,7 @@ namespace Calculator_Application_SDD___Selvevan
                     Circle_Area_TextBox.Text = Convert.ToString(CircleAreafr);
 
                     //Values of every shape are stored for history so the calculations carry across
-                    History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                    History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
                 }
             }
             else if (a.Length == 1 && i == 1)
@@ -3110,7 +3110,7 @@ namespace Calculator_Application_SDD___Selvevan
     
                 // With one character left, backspace writes "0" instead of clearing the box.
                 // Double.Parse therefore always gets a number, the radius becomes 0, the circle
-                // area shows 0, and History records a zero radius. A box already empty goes to the
+                // area shows 0, and History records a zero area. A box already empty goes to the
                 // message branch instead, and nothing is recomputed.
                 if (i == 1 && Circle_Radius_TextBox.TextLength >= 4)
                 {
@@ -3130,7 +3130,7 @@ namespace Calculator_Application_SDD___Selvevan
                     Circle_Area_TextBox.Text = Convert.ToString(CircleAreafr);
 
                     //Values of every shape are stored for history so the calculations carry across
-                    History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                    History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
                 }
                 else if (i == 1)
@@ -3148,7 +3148,7 @@ namespace Calculator_Application_SDD___Selvevan
                     Circle_Area_TextBox.Text = Convert.ToString(CircleAreafr);
 
                     //Values of every shape are stored for history so the calculations carry across
-                    History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                    History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
                 }
             }
             else if (a.Length == 0 && i == 1)
@@ -3188,7 +3188,7 @@ namespace Calculator_Application_SDD___Selvevan
                     Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                     //Values of every shape are stored for history so the calculations carry across
-                    History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                    History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
                 }
                 else if (i == 2)
                 {
@@ -3205,7 +3205,7 @@ namespace Calculator_Application_SDD___Selvevan
                     Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                     //Values of every shape are stored for history so the calculations carry across
-                    History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                    History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
                 }
             }
             else if (b.Length == 1 && i == 2)
@@ -3236,7 +3236,7 @@ namespace Calculator_Application_SDD___Selvevan
                     Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                     //Values of every shape are stored for history so the calculations carry across
-                    History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                    History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
                 }
                 else if (i == 2)
                 {
@@ -3253,7 +3253,7 @@ namespace Calculator_Application_SDD___Selvevan
                     Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                     //Values of every shape are stored for history so the calculations carry across
-                    History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                    History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
                 }
             }
             else if (b.Length == 0 && i == 2)
@@ -3292,7 +3292,7 @@ namespace Calculator_Application_SDD___Selvevan
                     Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                     //Values of every shape are stored for history so the calculations carry across
-                    History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                    History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
                 }
                 else if (i == 3)
                 {
@@ -3309,7 +3309,7 @@ namespace Calculator_Application_SDD___Selvevan
                     Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                     //Values of every shape are stored for history so the calculations carry across
-                    History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                    History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
                 }
             }
             else if (c.Length == 1 && i == 3)
@@ -3340,7 +3340,7 @@ namespace Calculator_Application_SDD___Selvevan
                     Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                     //Values of every shape are stored for history so the calculations carry across
-                    History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                    History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
                 }
                 else if (i == 3)
                 {
@@ -3357,7 +3357,7 @@ namespace Calculator_Application_SDD___Selvevan
                     Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                     //Values of every shape are stored for history so the calculations carry across
-                    History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                    History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
                 }
             }
             else if (c.Length == 0 && i == 3)
@@ -3396,7 +3396,7 @@ namespace Calculator_Application_SDD___Selvevan
                     Area_Square_TextBox.Text = Convert.ToString(SquareArea);
 
                     //Values of every shape are stored for history so the calculations carry across
-                    History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                    History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
                 }
                 else if (i == 4)
                 {
@@ -3413,7 +3413,7 @@ namespace Calculator_Application_SDD___Selvevan
                     Area_Square_TextBox.Text = Convert.ToString(SquareArea);
 
                     //Values of every shape are stored for history so the calculations carry across
-                    History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                    History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
                 }
             }
             else if (d.Length == 1 && i == 4)
@@ -3444,7 +3444,7 @@ namespace Calculator_Application_SDD___Selvevan
                     Area_Square_TextBox.Text = Convert.ToString(SquareArea);
 
                     //Values of every shape are stored for history so the calculations carry across
-                    History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                    History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
                 }
                 else if (i == 4)
                 {
@@ -3461,7 +3461,7 @@ namespace Calculator_Application_SDD___Selvevan
                     Area_Square_TextBox.Text = Convert.ToString(SquareArea);
 
                     //Values of every shape are stored for history so the calculations carry across
-                    History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                    History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
                 }
             }
             else if (d.Length == 0 && i == 4)
@@ -3498,7 +3498,7 @@ namespace Calculator_Application_SDD___Selvevan
                     Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                     //Values of every shape are stored for history so the calculations carry across
-                    History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                    History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
                 }
                 else if (i == 5)
                 {
@@ -3515,7 +3515,7 @@ namespace Calculator_Application_SDD___Selvevan
                     Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                     //Values of every shape are stored for history so the calculations carry across
-                    History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                    History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
                 }
             }
             else if (f.Length == 1 && i == 5)
@@ -3544,7 +3544,7 @@ namespace Calculator_Application_SDD___Selvevan
                     Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                     //Values of every shape are stored for history so the calculations carry across
-                    History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                    History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
                 }
                 else if (i == 5)
                 {
@@ -3561,7 +3561,7 @@ namespace Calculator_Application_SDD___Selvevan
                     Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                     //Values of every shape are stored for history so the calculations carry across
-                    History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                    History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
                 }
             }
             else if (f.Length == 0 && i == 5)
@@ -3600,7 +3600,7 @@ namespace Calculator_Application_SDD___Selvevan
                     Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                     //Values of every shape are stored for history so the calculations carry across
-                    History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                    History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
                 }
                 else if (i == 6)
                 {
@@ -3617,7 +3617,7 @@ namespace Calculator_Application_SDD___Selvevan
                     Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                     //Values of every shape are stored for history so the calculations carry across
-                    History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                    History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
                 }
             }
             else if (g.Length == 1 && i == 6)
@@ -3648,7 +3648,7 @@ namespace Calculator_Application_SDD___Selvevan
                     Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                     //Values of every shape are stored for history so the calculations carry across
-                    History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                    History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
                 }
                 else if (i == 6)
                 {
@@ -3665,7 +3665,7 @@ namespace Calculator_Application_SDD___Selvevan
                     Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                     //Values of every shape are stored for history so the calculations carry across
-                    History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                    History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
                 }
             }
             else if (g.Length == 0 && i == 6)

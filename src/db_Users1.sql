@@ -1,0 +1,1 @@
+CREATE TABLE DB_USERS (Username TEXT, Password TEXT);
