@@ -82,7 +82,6 @@ namespace Calculator_Application_SDD___Selvevan
             this.LoginPassword.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.LoginPassword.Font = new System.Drawing.Font("Comic Sans MS", 21.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.LoginPassword.Location = new System.Drawing.Point(125, 373);
-            this.LoginPassword.Multiline = true;
             this.LoginPassword.Name = "LoginPassword";
             this.LoginPassword.PasswordChar = '*';
             this.LoginPassword.Size = new System.Drawing.Size(241, 43);

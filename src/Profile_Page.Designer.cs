@@ -198,7 +198,6 @@ namespace Calculator_Application_SDD___Selvevan
             this.PasswordTextBoxProfile.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.PasswordTextBoxProfile.Font = new System.Drawing.Font("Comic Sans MS", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.PasswordTextBoxProfile.Location = new System.Drawing.Point(234, 419);
-            this.PasswordTextBoxProfile.Multiline = true;
             this.PasswordTextBoxProfile.Name = "PasswordTextBoxProfile";
             this.PasswordTextBoxProfile.PasswordChar = '*';
             this.PasswordTextBoxProfile.ReadOnly = true;

@@ -62,10 +62,11 @@ namespace Calculator_Application_SDD___Selvevan.Tests
             TextBox password = Get<TextBox>(login, "LoginPassword");
             CheckBox show = Get<CheckBox>(login, "PasswordCheckbox");
 
+            Assert.True(Masked(password));
             show.Checked = true;
-            Assert.Equal('\0', password.PasswordChar);
+            Assert.False(Masked(password));
             show.Checked = false;
-            Assert.Equal('*', password.PasswordChar);
+            Assert.True(Masked(password));
 
             Fill(login, "LoginUsername", "alice");
             password.Text = "pass1234";

@@ -17,10 +17,10 @@ namespace Calculator_Application_SDD___Selvevan.Tests
             TextBox password = Get<TextBox>(profile, "PasswordTextBoxProfile");
             Assert.Equal("alice", Text(profile, "UsernameTextBoxProfile"));
             Assert.Equal("pass1234", password.Text);
-            Assert.Equal('*', password.PasswordChar);
+            Assert.True(Masked(password));
 
             Get<CheckBox>(profile, "PasswordCheckBox").Checked = true;
-            Assert.Equal('\0', password.PasswordChar);
+            Assert.False(Masked(password));
         }
 
         [Fact]

@@ -53,6 +53,15 @@ namespace Calculator_Application_SDD___Selvevan.Tests
             return Get<Control>(form, name).Text;
         }
 
+        /// <summary>
+        /// Whether the box hides what it holds: WinForms draws a multiline box in plain text
+        /// whatever its PasswordChar.
+        /// </summary>
+        protected static bool Masked(TextBox box)
+        {
+            return box.PasswordChar != '\0' && !box.Multiline;
+        }
+
         protected static void Fill(Form form, string name, string text)
         {
             Get<Control>(form, name).Text = text;
