@@ -21,6 +21,7 @@ namespace Calculator_Application_SDD___Selvevan
         /// Static, so the History screen can read the latest values after this form is hidden.
         /// </summary>
         public static string History = "";
+
         public Programming_Calculator()
         {
             InitializeComponent();

@@ -103,6 +103,7 @@ namespace Calculator_Application_SDD___Selvevan.Tests
             {
                 foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
                 {
+                    // Mono's message box form keeps its text in msgbox_text.
                     FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                     if (text != null && form.Visible)
                     {
