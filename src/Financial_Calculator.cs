@@ -50,8 +50,10 @@ namespace Calculator_Application_SDD___Selvevan
             FormBorderStyle = FormBorderStyle.None;
             // Clips the borderless window to a rectangle with 20 by 20 rounded corners. The region
             // is built once from the size at construction and does not follow a later resize.
-            this.Region = System.Drawing.Region.FromHrgn(CreateRoundRectRgn
-        (0, 0, this.Width, this.Height, 20, 20));
+            IntPtr region = CreateRoundRectRgn
+        (0, 0, this.Width, this.Height, 20, 20);
+            this.Region = System.Drawing.Region.FromHrgn(region);
+            this.Region.ReleaseHrgn(region);
         }
 
         private void Financial_Calculator_Load(object sender, EventArgs e)
@@ -448,9 +450,9 @@ namespace Calculator_Application_SDD___Selvevan
 
         private void Three_Button_Click(object sender, EventArgs e)
         {
-            // The blocks run in sequence within one press. When the loan amount already holds 20
-            // characters, i moves to 2 and the interest-rate block below then appends this same
-            // digit to the interest rate box. The same holds for every digit key.
+            // The blocks form one chain, so a press edits one box at most. When the loan amount
+            // already holds 20 characters, i moves to 2 and the next press goes to the interest
+            // rate box. The same holds for every digit key.
             if (i == 1 && Loan_Amount_TextBox.TextLength >= 20)
             {   
                 MessageBox.Show("Loan Amount Max");
@@ -466,7 +468,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Loan_Amount_TextBox.Text += "3";
                 LoanAmount = Double.Parse(Loan_Amount_TextBox.Text);
             }
-            if (i == 2 && Interest_Rate_TextBox.TextLength >= 20)
+            else if (i == 2 && Interest_Rate_TextBox.TextLength >= 20)
             {
                 MessageBox.Show("Interest Rate Max");
                 Interest_Rate_TextBox.Focus();
@@ -481,7 +483,7 @@ namespace Calculator_Application_SDD___Selvevan
             }
             // The loan length has no next field, so at 20 characters i stays 3. Focus moves to the
             // payment box, and every further digit press repeats the message without appending.
-            if (i == 3 && Loan_Length_TextBox.TextLength >= 20)
+            else if (i == 3 && Loan_Length_TextBox.TextLength >= 20)
             {
                 MessageBox.Show("Loan Length Max");
                 Monthly_Payment_TextBox.Focus();
@@ -594,7 +596,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Loan_Amount_TextBox.Text += "1";
                 LoanAmount = Double.Parse(Loan_Amount_TextBox.Text);
             }
-            if (i == 2 && Interest_Rate_TextBox.TextLength >= 20)
+            else if (i == 2 && Interest_Rate_TextBox.TextLength >= 20)
             {
                 MessageBox.Show("Interest Rate Max");
                 Interest_Rate_TextBox.Focus();
@@ -607,7 +609,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Interest_Rate_TextBox.Text += "1";
                 InterestRate = Double.Parse(Interest_Rate_TextBox.Text);
             }
-            if (i == 3 && Loan_Length_TextBox.TextLength >= 20)
+            else if (i == 3 && Loan_Length_TextBox.TextLength >= 20)
             {
                 MessageBox.Show("Loan Length Max");
                 Monthly_Payment_TextBox.Focus();
@@ -645,7 +647,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Loan_Amount_TextBox.Text += "2";
                 LoanAmount = Double.Parse(Loan_Amount_TextBox.Text);
             }
-            if (i == 2 && Interest_Rate_TextBox.TextLength >= 20)
+            else if (i == 2 && Interest_Rate_TextBox.TextLength >= 20)
             {
                 MessageBox.Show("Interest Rate Max");
                 Interest_Rate_TextBox.Focus();
@@ -658,7 +660,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Interest_Rate_TextBox.Text += "2";
                 InterestRate = Double.Parse(Interest_Rate_TextBox.Text);
             }
-            if (i == 3 && Loan_Length_TextBox.TextLength >= 20)
+            else if (i == 3 && Loan_Length_TextBox.TextLength >= 20)
             {
                 MessageBox.Show("Loan Length Max");
                 Monthly_Payment_TextBox.Focus();
@@ -696,7 +698,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Loan_Amount_TextBox.Text += "4";
                 LoanAmount = Double.Parse(Loan_Amount_TextBox.Text);
             }
-            if (i == 2 && Interest_Rate_TextBox.TextLength >= 20)
+            else if (i == 2 && Interest_Rate_TextBox.TextLength >= 20)
             {
                 MessageBox.Show("Interest Rate Max");
                 Interest_Rate_TextBox.Focus();
@@ -709,7 +711,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Interest_Rate_TextBox.Text += "4";
                 InterestRate = Double.Parse(Interest_Rate_TextBox.Text);
             }
-            if (i == 3 && Loan_Length_TextBox.TextLength >= 20)
+            else if (i == 3 && Loan_Length_TextBox.TextLength >= 20)
             {
                 MessageBox.Show("Loan Length Max");
                 Monthly_Payment_TextBox.Focus();
@@ -747,7 +749,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Loan_Amount_TextBox.Text += "5";
                 LoanAmount = Double.Parse(Loan_Amount_TextBox.Text);
             }
-            if (i == 2 && Interest_Rate_TextBox.TextLength >= 20)
+            else if (i == 2 && Interest_Rate_TextBox.TextLength >= 20)
             {
                 MessageBox.Show("Interest Rate Max");
                 Interest_Rate_TextBox.Focus();
@@ -760,7 +762,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Interest_Rate_TextBox.Text += "5";
                 InterestRate = Double.Parse(Interest_Rate_TextBox.Text);
             }
-            if (i == 3 && Loan_Length_TextBox.TextLength >= 20)
+            else if (i == 3 && Loan_Length_TextBox.TextLength >= 20)
             {
                 MessageBox.Show("Loan Length Max");
                 Monthly_Payment_TextBox.Focus();
@@ -798,7 +800,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Loan_Amount_TextBox.Text += "6";
                 LoanAmount = Double.Parse(Loan_Amount_TextBox.Text);
             }
-            if (i == 2 && Interest_Rate_TextBox.TextLength >= 20)
+            else if (i == 2 && Interest_Rate_TextBox.TextLength >= 20)
             {
                 MessageBox.Show("Interest Rate Max");
                 Interest_Rate_TextBox.Focus();
@@ -811,7 +813,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Interest_Rate_TextBox.Text += "6";
                 InterestRate = Double.Parse(Interest_Rate_TextBox.Text);
             }
-            if (i == 3 && Loan_Length_TextBox.TextLength >= 20)
+            else if (i == 3 && Loan_Length_TextBox.TextLength >= 20)
             {
                 MessageBox.Show("Loan Length Max");
                 Monthly_Payment_TextBox.Focus();
@@ -849,7 +851,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Loan_Amount_TextBox.Text += "7";
                 LoanAmount = Double.Parse(Loan_Amount_TextBox.Text);
             }
-            if (i == 2 && Interest_Rate_TextBox.TextLength >= 20)
+            else if (i == 2 && Interest_Rate_TextBox.TextLength >= 20)
             {
                 MessageBox.Show("Interest Rate Max");
                 Interest_Rate_TextBox.Focus();
@@ -862,7 +864,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Interest_Rate_TextBox.Text += "7";
                 InterestRate = Double.Parse(Interest_Rate_TextBox.Text);
             }
-            if (i == 3 && Loan_Length_TextBox.TextLength >= 20)
+            else if (i == 3 && Loan_Length_TextBox.TextLength >= 20)
             {
                 MessageBox.Show("Loan Length Max");
                 Monthly_Payment_TextBox.Focus();
@@ -926,7 +928,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Loan_Amount_TextBox.Text += "8";
                 LoanAmount = Double.Parse(Loan_Amount_TextBox.Text);
             }
-            if (i == 2 && Interest_Rate_TextBox.TextLength >= 20)
+            else if (i == 2 && Interest_Rate_TextBox.TextLength >= 20)
             {
                 MessageBox.Show("Interest Rate Max");
                 Interest_Rate_TextBox.Focus();
@@ -939,7 +941,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Interest_Rate_TextBox.Text += "8";
                 InterestRate = Double.Parse(Interest_Rate_TextBox.Text);
             }
-            if (i == 3 && Loan_Length_TextBox.TextLength >= 20)
+            else if (i == 3 && Loan_Length_TextBox.TextLength >= 20)
             {
                 MessageBox.Show("Loan Length Max");
                 Monthly_Payment_TextBox.Focus();
@@ -977,7 +979,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Loan_Amount_TextBox.Text += "9";
                 LoanAmount = Double.Parse(Loan_Amount_TextBox.Text);
             }
-            if (i == 2 && Interest_Rate_TextBox.TextLength >= 20)
+            else if (i == 2 && Interest_Rate_TextBox.TextLength >= 20)
             {
                 MessageBox.Show("Interest Rate Max");
                 Interest_Rate_TextBox.Focus();
@@ -990,7 +992,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Interest_Rate_TextBox.Text += "9";
                 InterestRate = Double.Parse(Interest_Rate_TextBox.Text);
             }
-            if (i == 3 && Loan_Length_TextBox.TextLength >= 20)
+            else if (i == 3 && Loan_Length_TextBox.TextLength >= 20)
             {
                 MessageBox.Show("Loan Length Max");
                 Monthly_Payment_TextBox.Focus();
@@ -1028,7 +1030,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Loan_Amount_TextBox.Text += "0";
                 LoanAmount = Double.Parse(Loan_Amount_TextBox.Text);
             }
-            if (i == 2 && Interest_Rate_TextBox.TextLength >= 20)
+            else if (i == 2 && Interest_Rate_TextBox.TextLength >= 20)
             {
                 MessageBox.Show("Interest Rate Max");
                 Interest_Rate_TextBox.Focus();
@@ -1041,7 +1043,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Interest_Rate_TextBox.Text += "0";
                 InterestRate = Double.Parse(Interest_Rate_TextBox.Text);
             }
-            if (i == 3 && Loan_Length_TextBox.TextLength >= 20)
+            else if (i == 3 && Loan_Length_TextBox.TextLength >= 20)
             {
                 MessageBox.Show("Loan Length Max");
                 Monthly_Payment_TextBox.Focus();

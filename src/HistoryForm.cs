@@ -16,7 +16,9 @@ namespace Calculator_Application_SDD___Selvevan
             // The region is cut from Width and Height as they stand after InitializeComponent, so
             // a later resize keeps the old rounded outline. The last two arguments are the corner
             // ellipse size, 20 by 20 pixels.
-            this.Region = Region.FromHrgn(CreateRoundRectRgn(0, 0, Width, Height, 20, 20));
+            IntPtr region = CreateRoundRectRgn(0, 0, Width, Height, 20, 20);
+            this.Region = Region.FromHrgn(region);
+            this.Region.ReleaseHrgn(region);
         }
 
         private void HistoryForm_Load(object sender, EventArgs e)

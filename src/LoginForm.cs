@@ -27,7 +27,9 @@ namespace Calculator_Application_SDD___Selvevan
         {
             InitializeComponent();
             this.FormBorderStyle = FormBorderStyle.None;
-            this.Region = Region.FromHrgn(CreateRoundRectRgn(0, 0, this.Width, this.Height, 20, 20));
+            IntPtr region = CreateRoundRectRgn(0, 0, this.Width, this.Height, 20, 20);
+            this.Region = Region.FromHrgn(region);
+            this.Region.ReleaseHrgn(region);
         }
 
         private void LoginForm_Load(object sender, EventArgs e)
@@ -80,25 +82,31 @@ namespace Calculator_Application_SDD___Selvevan
         {
 
             con.Open();
-            string query = "SELECT * FROM DB_USERS WHERE username = ? AND password = ?";
-            LoginUser = LoginUsername.Text.ToString();
-            LoginPass = LoginPassword.Text.ToString();
-            cmd = new OleDbCommand(query, con);
-            cmd.Parameters.AddWithValue("@username", LoginUsername.Text);
-            cmd.Parameters.AddWithValue("@password", LoginPassword.Text);
-            var dr = cmd.ExecuteReader();
-            if (dr.Read())
+            try
             {
-                Number_Calculator a = new Number_Calculator();
-                this.Hide();
-                a.Show();
+                string query = "SELECT * FROM DB_USERS WHERE username = ? AND password = ?";
+                LoginUser = LoginUsername.Text.ToString();
+                LoginPass = LoginPassword.Text.ToString();
+                cmd = new OleDbCommand(query, con);
+                cmd.Parameters.AddWithValue("@username", LoginUsername.Text);
+                cmd.Parameters.AddWithValue("@password", LoginPassword.Text);
+                var dr = cmd.ExecuteReader();
+                if (dr.Read())
+                {
+                    Number_Calculator a = new Number_Calculator();
+                    this.Hide();
+                    a.Show();
+                }
+                else
+                {
+                    MessageBox.Show("Invalid Username or Password, Please Try Again", "Login Failed", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    LoginUsername.Text = "";
+                    LoginPassword.Text = "";
+                    LoginUsername.Focus();
+                }
             }
-            else
+            finally
             {
-                MessageBox.Show("Invalid Username or Password, Please Try Again", "Login Failed", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                LoginUsername.Text = "";
-                LoginPassword.Text = "";
-                LoginUsername.Focus();
                 con.Close();
             }
 
@@ -155,25 +163,31 @@ namespace Calculator_Application_SDD___Selvevan
         {
 
             con.Open();
-            string query = "SELECT * FROM DB_USERS WHERE username = ? AND password = ?";
-            LoginUser = LoginUsername.Text.ToString();
-            LoginPass = LoginPassword.Text.ToString();
-            cmd = new OleDbCommand(query, con);
-            cmd.Parameters.AddWithValue("@username", LoginUsername.Text);
-            cmd.Parameters.AddWithValue("@password", LoginPassword.Text);
-            var dr = cmd.ExecuteReader();
-            if (dr.Read())
+            try
             {
-                Number_Calculator a = new Number_Calculator();
-                this.Hide();
-                a.Show();
+                string query = "SELECT * FROM DB_USERS WHERE username = ? AND password = ?";
+                LoginUser = LoginUsername.Text.ToString();
+                LoginPass = LoginPassword.Text.ToString();
+                cmd = new OleDbCommand(query, con);
+                cmd.Parameters.AddWithValue("@username", LoginUsername.Text);
+                cmd.Parameters.AddWithValue("@password", LoginPassword.Text);
+                var dr = cmd.ExecuteReader();
+                if (dr.Read())
+                {
+                    Number_Calculator a = new Number_Calculator();
+                    this.Hide();
+                    a.Show();
+                }
+                else
+                {
+                    MessageBox.Show("Invalid Username or Password, Please Try Again", "Login Failed", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    LoginUsername.Text = "";
+                    LoginPassword.Text = "";
+                    LoginUsername.Focus();
+                }
             }
-            else
+            finally
             {
-                MessageBox.Show("Invalid Username or Password, Please Try Again", "Login Failed", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                LoginUsername.Text = "";
-                LoginPassword.Text = "";
-                LoginUsername.Focus();
                 con.Close();
             }
 
@@ -183,25 +197,31 @@ namespace Calculator_Application_SDD___Selvevan
         private void EnterButtonRight_Click(object sender, EventArgs e)
         {
             con.Open();
-            string query = "SELECT * FROM DB_USERS WHERE username = ? AND password = ?";
-            LoginUser = LoginUsername.Text.ToString();
-            LoginPass = LoginPassword.Text.ToString();
-            cmd = new OleDbCommand(query, con);
-            cmd.Parameters.AddWithValue("@username", LoginUsername.Text);
-            cmd.Parameters.AddWithValue("@password", LoginPassword.Text);
-            var dr = cmd.ExecuteReader();
-            if (dr.Read())
+            try
             {
-                Number_Calculator a = new Number_Calculator();
-                this.Hide();
-                a.Show();
+                string query = "SELECT * FROM DB_USERS WHERE username = ? AND password = ?";
+                LoginUser = LoginUsername.Text.ToString();
+                LoginPass = LoginPassword.Text.ToString();
+                cmd = new OleDbCommand(query, con);
+                cmd.Parameters.AddWithValue("@username", LoginUsername.Text);
+                cmd.Parameters.AddWithValue("@password", LoginPassword.Text);
+                var dr = cmd.ExecuteReader();
+                if (dr.Read())
+                {
+                    Number_Calculator a = new Number_Calculator();
+                    this.Hide();
+                    a.Show();
+                }
+                else
+                {
+                    MessageBox.Show("Invalid Username or Password, Please Try Again", "Login Failed", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    LoginUsername.Text = "";
+                    LoginPassword.Text = "";
+                    LoginUsername.Focus();
+                }
             }
-            else
+            finally
             {
-                MessageBox.Show("Invalid Username or Password, Please Try Again", "Login Failed", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                LoginUsername.Text = "";
-                LoginPassword.Text = "";
-                LoginUsername.Focus();
                 con.Close();
             }
         }

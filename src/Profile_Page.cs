@@ -27,7 +27,9 @@ namespace Calculator_Application_SDD___Selvevan
             // The region is built from the size set by InitializeComponent, so a later resize is
             // not clipped to the rounded corners; 20, 20 is the width and height of the corner
             // ellipse.
-            Region = Region.FromHrgn(CreateRoundRectRgn(0, 0, Width, Height, 20, 20));
+            IntPtr region = CreateRoundRectRgn(0, 0, Width, Height, 20, 20);
+            Region = Region.FromHrgn(region);
+            Region.ReleaseHrgn(region);
         }
 
         private void Profile_Page_Load(object sender, EventArgs e)

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace Calculator_Application_SDD___Selvevan
@@ -13,6 +14,9 @@ namespace Calculator_Application_SDD___Selvevan
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            // The keypads write "." as the decimal point whatever the user's culture, so numbers
+            // are read and shown in the invariant culture.
+            CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
             // The message loop runs while the login form is open, so closing it ends the
             // application even when other forms are shown.
             Application.Run(new LoginForm());

@@ -26,7 +26,9 @@ namespace Calculator_Application_SDD___Selvevan
         {
             InitializeComponent();
             FormBorderStyle = FormBorderStyle.None;
-            this.Region = System.Drawing.Region.FromHrgn(CreateRoundRectRgn(0, 0, this.Width, this.Height, 20, 20));
+            IntPtr region = CreateRoundRectRgn(0, 0, this.Width, this.Height, 20, 20);
+            this.Region = System.Drawing.Region.FromHrgn(region);
+            this.Region.ReleaseHrgn(region);
         }
 
         private void Programming_Calculator_Load(object sender, EventArgs e)

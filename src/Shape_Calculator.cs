@@ -91,15 +91,16 @@ namespace Calculator_Application_SDD___Selvevan
             // window size. The region is built once here, so a later change of size would not
             // reshape it. The two 20s give each corner an ellipse 20 px wide and 20 px high, which
             // is roughly a 10 px corner radius.
-            Region = Region.FromHrgn(
-                        CreateRoundRectRgn(
-                            0, // x-coordinate of upper-left corner 
-                            0, // y-coordinate of upper-left corner 
-                            Width, // x-coordinate of lower-right corner 
-                            Height, // y-coordinate of lower-right corner 
-                            20, // width of ellipse 
-                            20 // height of ellipse 
-                        ));
+            IntPtr region = CreateRoundRectRgn(
+                0, // x-coordinate of upper-left corner 
+                0, // y-coordinate of upper-left corner 
+                Width, // x-coordinate of lower-right corner 
+                Height, // y-coordinate of lower-right corner 
+                20, // width of ellipse 
+                20 // height of ellipse 
+            );
+            Region = Region.FromHrgn(region);
+            Region.ReleaseHrgn(region);
         }
 
         //Start of Shape Calculator Form Load Event
@@ -3480,7 +3481,7 @@ namespace Calculator_Application_SDD___Selvevan
                 //Length rhombus text box value is h
                 Length_Rhombus_TextBox.Text = h;
                 
-                if (i == 4 && Length_Rhombus_TextBox.TextLength >= 4)
+                if (i == 5 && Length_Rhombus_TextBox.TextLength >= 4)
                 {
                     //Have a message appear telling the user that they have exceeded the maximum length of the variable
                     MessageBox.Show("Rhombus Length Max");
@@ -3526,7 +3527,7 @@ namespace Calculator_Application_SDD___Selvevan
                 //Length rhombus text box value is h
                 Length_Rhombus_TextBox.Text = h;
 
-                if (i == 4 && Length_Square_TextBox.TextLength >= 4)
+                if (i == 5 && Length_Rhombus_TextBox.TextLength >= 4)
                 {
                     //Have a message appear telling the user that they have exceeded the maximum length of the variable
                     MessageBox.Show("Rhombus Length Max");

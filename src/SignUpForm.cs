@@ -26,7 +26,9 @@ namespace Calculator_Application_SDD___Selvevan
         {
             InitializeComponent();
             this.FormBorderStyle = FormBorderStyle.None;
-            this.Region = System.Drawing.Region.FromHrgn(CreateRoundRectRgn(0, 0, Width, Height, 20, 20));
+            IntPtr region = CreateRoundRectRgn(0, 0, Width, Height, 20, 20);
+            this.Region = System.Drawing.Region.FromHrgn(region);
+            this.Region.ReleaseHrgn(region);
         }
 
         private void SignUp_Load(object sender, EventArgs e)
@@ -67,28 +69,34 @@ namespace Calculator_Application_SDD___Selvevan
             if (PasswordText.Text == ConfirmPasswordText.Text) // If Password matches Confirm Password
             {
                 con.Open();
-                string q;
-                q = "SELECT COUNT(*) FROM DB_USERS WHERE Username=?";
-                cmd = new System.Data.OleDb.OleDbCommand(q, con);
-                cmd.Parameters.AddWithValue("?", UsernameText.Text);
-                int count = (int)cmd.ExecuteScalar();
-                if (count > 0)
+                try
                 {
-                    MessageBox.Show("Username already exists, Please Try Again", "Registration Failed", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                }
-                else
-                {
-                    q = "INSERT INTO DB_USERS VALUES (?, ?)";
+                    string q;
+                    q = "SELECT COUNT(*) FROM DB_USERS WHERE Username=?";
                     cmd = new System.Data.OleDb.OleDbCommand(q, con);
                     cmd.Parameters.AddWithValue("?", UsernameText.Text);
-                    cmd.Parameters.AddWithValue("?", PasswordText.Text);
-                    cmd.ExecuteNonQuery();
-                    UsernameText.Text = "";
-                    PasswordText.Text = "";
-                    ConfirmPasswordText.Text = "";
-                    MessageBox.Show("Your account has been succesfully created!", "Registration Succesful", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    int count = (int)cmd.ExecuteScalar();
+                    if (count > 0)
+                    {
+                        MessageBox.Show("Username already exists, Please Try Again", "Registration Failed", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    }
+                    else
+                    {
+                        q = "INSERT INTO DB_USERS VALUES (?, ?)";
+                        cmd = new System.Data.OleDb.OleDbCommand(q, con);
+                        cmd.Parameters.AddWithValue("?", UsernameText.Text);
+                        cmd.Parameters.AddWithValue("?", PasswordText.Text);
+                        cmd.ExecuteNonQuery();
+                        UsernameText.Text = "";
+                        PasswordText.Text = "";
+                        ConfirmPasswordText.Text = "";
+                        MessageBox.Show("Your account has been succesfully created!", "Registration Succesful", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    }
                 }
-                con.Close();
+                finally
+                {
+                    con.Close();
+                }
                 return;
             }
             MessageBox.Show("Passwords do not match, Please Try Again", "Registration Failed", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -125,28 +133,34 @@ namespace Calculator_Application_SDD___Selvevan
             if (PasswordText.Text == ConfirmPasswordText.Text) // If Password matches Confirm Password
             {
                 con.Open();
-                string q;
-                q = "SELECT COUNT(*) FROM DB_USERS WHERE Username=?";
-                cmd = new System.Data.OleDb.OleDbCommand(q, con);
-                cmd.Parameters.AddWithValue("?", UsernameText.Text);
-                int count = (int)cmd.ExecuteScalar();
-                if (count > 0)
+                try
                 {
-                    MessageBox.Show("Username already exists, Please Try Again", "Registration Failed", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                }
-                else
-                {
-                    q = "INSERT INTO DB_USERS VALUES (?, ?)";
+                    string q;
+                    q = "SELECT COUNT(*) FROM DB_USERS WHERE Username=?";
                     cmd = new System.Data.OleDb.OleDbCommand(q, con);
                     cmd.Parameters.AddWithValue("?", UsernameText.Text);
-                    cmd.Parameters.AddWithValue("?", PasswordText.Text);
-                    cmd.ExecuteNonQuery();
-                    UsernameText.Text = "";
-                    PasswordText.Text = "";
-                    ConfirmPasswordText.Text = "";
-                    MessageBox.Show("Your account has been succesfully created!", "Registration Succesful", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    int count = (int)cmd.ExecuteScalar();
+                    if (count > 0)
+                    {
+                        MessageBox.Show("Username already exists, Please Try Again", "Registration Failed", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    }
+                    else
+                    {
+                        q = "INSERT INTO DB_USERS VALUES (?, ?)";
+                        cmd = new System.Data.OleDb.OleDbCommand(q, con);
+                        cmd.Parameters.AddWithValue("?", UsernameText.Text);
+                        cmd.Parameters.AddWithValue("?", PasswordText.Text);
+                        cmd.ExecuteNonQuery();
+                        UsernameText.Text = "";
+                        PasswordText.Text = "";
+                        ConfirmPasswordText.Text = "";
+                        MessageBox.Show("Your account has been succesfully created!", "Registration Succesful", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    }
                 }
-                con.Close();
+                finally
+                {
+                    con.Close();
+                }
                 return;
             }
             MessageBox.Show("Passwords do not match, Please Try Again", "Registration Failed", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -182,28 +196,34 @@ namespace Calculator_Application_SDD___Selvevan
             if (PasswordText.Text == ConfirmPasswordText.Text) // If Password matches Confirm Password
             {
                 con.Open();
-                string q;
-                q = "SELECT COUNT(*) FROM DB_USERS WHERE Username=?";
-                cmd = new System.Data.OleDb.OleDbCommand(q, con);
-                cmd.Parameters.AddWithValue("?", UsernameText.Text);
-                int count = (int)cmd.ExecuteScalar();
-                if (count > 0)
+                try
                 {
-                    MessageBox.Show("Username already exists, Please Try Again", "Registration Failed", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                }
-                else
-                {
-                    q = "INSERT INTO DB_USERS VALUES (?, ?)";
+                    string q;
+                    q = "SELECT COUNT(*) FROM DB_USERS WHERE Username=?";
                     cmd = new System.Data.OleDb.OleDbCommand(q, con);
                     cmd.Parameters.AddWithValue("?", UsernameText.Text);
-                    cmd.Parameters.AddWithValue("?", PasswordText.Text);
-                    cmd.ExecuteNonQuery();
-                    UsernameText.Text = "";
-                    PasswordText.Text = "";
-                    ConfirmPasswordText.Text = "";
-                    MessageBox.Show("Your account has been succesfully created!", "Registration Succesful", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    int count = (int)cmd.ExecuteScalar();
+                    if (count > 0)
+                    {
+                        MessageBox.Show("Username already exists, Please Try Again", "Registration Failed", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    }
+                    else
+                    {
+                        q = "INSERT INTO DB_USERS VALUES (?, ?)";
+                        cmd = new System.Data.OleDb.OleDbCommand(q, con);
+                        cmd.Parameters.AddWithValue("?", UsernameText.Text);
+                        cmd.Parameters.AddWithValue("?", PasswordText.Text);
+                        cmd.ExecuteNonQuery();
+                        UsernameText.Text = "";
+                        PasswordText.Text = "";
+                        ConfirmPasswordText.Text = "";
+                        MessageBox.Show("Your account has been succesfully created!", "Registration Succesful", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    }
                 }
-                con.Close();
+                finally
+                {
+                    con.Close();
+                }
                 return;
             }
             MessageBox.Show("Passwords do not match, Please Try Again", "Registration Failed", MessageBoxButtons.OK, MessageBoxIcon.Error);
