@@ -110,23 +110,23 @@ namespace Calculator_Application_SDD___Selvevan
         {
             if (HistoryComboBox.SelectedIndex == 0)
             {
-                RTBoxHistory.Text = Number_Calculator.History.ToString();
+                RTBoxHistory.Text = Number_Calculator.History;
             }
             else if (HistoryComboBox.SelectedIndex == 1)
             {
-                RTBoxHistory.Text = Financial_Calculator.History.ToString();
+                RTBoxHistory.Text = Financial_Calculator.History;
             }
             else if (HistoryComboBox.SelectedIndex == 2)
             {
-                RTBoxHistory.Text = Shape_Calculator.History.ToString();
+                RTBoxHistory.Text = Shape_Calculator.History;
             }
             else if (HistoryComboBox.SelectedIndex == 3)
             {
-                RTBoxHistory.Text = Programming_Calculator.History.ToString();
+                RTBoxHistory.Text = Programming_Calculator.History;
             }
             else if (HistoryComboBox.SelectedIndex == 4)
             {
-                RTBoxHistory.Text = Exchange_Calculator.History.ToString();
+                RTBoxHistory.Text = Exchange_Calculator.History;
             }
         }
     }

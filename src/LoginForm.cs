@@ -85,8 +85,8 @@ namespace Calculator_Application_SDD___Selvevan
             try
             {
                 string query = "SELECT * FROM DB_USERS WHERE username = ? AND password = ?";
-                LoginUser = LoginUsername.Text.ToString();
-                LoginPass = LoginPassword.Text.ToString();
+                LoginUser = LoginUsername.Text;
+                LoginPass = LoginPassword.Text;
                 cmd = new OleDbCommand(query, con);
                 cmd.Parameters.AddWithValue("@username", LoginUsername.Text);
                 cmd.Parameters.AddWithValue("@password", LoginPassword.Text);
@@ -166,8 +166,8 @@ namespace Calculator_Application_SDD___Selvevan
             try
             {
                 string query = "SELECT * FROM DB_USERS WHERE username = ? AND password = ?";
-                LoginUser = LoginUsername.Text.ToString();
-                LoginPass = LoginPassword.Text.ToString();
+                LoginUser = LoginUsername.Text;
+                LoginPass = LoginPassword.Text;
                 cmd = new OleDbCommand(query, con);
                 cmd.Parameters.AddWithValue("@username", LoginUsername.Text);
                 cmd.Parameters.AddWithValue("@password", LoginPassword.Text);
@@ -200,8 +200,8 @@ namespace Calculator_Application_SDD___Selvevan
             try
             {
                 string query = "SELECT * FROM DB_USERS WHERE username = ? AND password = ?";
-                LoginUser = LoginUsername.Text.ToString();
-                LoginPass = LoginPassword.Text.ToString();
+                LoginUser = LoginUsername.Text;
+                LoginPass = LoginPassword.Text;
                 cmd = new OleDbCommand(query, con);
                 cmd.Parameters.AddWithValue("@username", LoginUsername.Text);
                 cmd.Parameters.AddWithValue("@password", LoginPassword.Text);

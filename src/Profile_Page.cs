@@ -36,8 +36,8 @@ namespace Calculator_Application_SDD___Selvevan
         {
             // LoginUser and LoginPass are read when the form loads, so they must be set before any
             // profile page is created.
-            UsernameTextBoxProfile.Text = LoginForm.LoginUser.ToString();
-            PasswordTextBoxProfile.Text = LoginForm.LoginPass.ToString();
+            UsernameTextBoxProfile.Text = LoginForm.LoginUser;
+            PasswordTextBoxProfile.Text = LoginForm.LoginPass;
             UsernameTextBoxProfile.BackColor = Color.FromArgb(167, 210, 221);
             PasswordTextBoxProfile.BackColor = Color.FromArgb(167, 210, 221);
             UsernameTextBoxProfile.ForeColor = Color.FromArgb(15, 96, 107);
