@@ -102,14 +102,13 @@ namespace Calculator_Application_SDD___Selvevan
         {
             // Backspace works in three sections, one per input field. Only the section whose guard
             // matches i edits its box. For i of 0 or 4 the whole method does nothing.
-            String bazinga = Loan_Amount_TextBox.Text.ToString();
+            String loanAmountText = Loan_Amount_TextBox.Text;
             // With more than one character the last one is dropped and the field is reparsed. For
             // example, "125" becomes "12" and LoanAmount becomes 12, then the result is
             // recomputed.
-            if (bazinga.Length > 1 && i == 1)
+            if (loanAmountText.Length > 1 && i == 1)
             {
-                String subString = bazinga.Remove(bazinga.Length - 1);
-                Loan_Amount_TextBox.Text = subString;
+                Loan_Amount_TextBox.Text = loanAmountText.Remove(loanAmountText.Length - 1);
                 if (i == 1 && Loan_Amount_TextBox.TextLength >= 20)
                 {
                     MessageBox.Show("Loan Amount Max");
@@ -178,8 +177,7 @@ namespace Calculator_Application_SDD___Selvevan
                 // A single remaining character becomes "0" instead of being removed. Once a box
                 // has content it never becomes empty again, so Double.Parse always receives a
                 // number. The field reads 0 and the result is recomputed with it.
-                String Deleted = "0";
-                Loan_Amount_TextBox.Text = Deleted;
+                Loan_Amount_TextBox.Text = "0";
                 if (i == 1 && Loan_Amount_TextBox.TextLength >= 20)
                 {
                     MessageBox.Show("Loan Amount Max");
@@ -230,11 +228,10 @@ namespace Calculator_Application_SDD___Selvevan
             }
             // Interest rate section. It edits only when i is 2, so after the loan amount section
             // has run for i of 1 this part falls through.
-            String bazing = Interest_Rate_TextBox.Text.ToString();
-            if (bazing.Length > 1 && i == 2)
+            String interestRateText = Interest_Rate_TextBox.Text;
+            if (interestRateText.Length > 1 && i == 2)
             {
-                String subString = bazing.Remove(bazing.Length - 1);
-                Interest_Rate_TextBox.Text = subString;
+                Interest_Rate_TextBox.Text = interestRateText.Remove(interestRateText.Length - 1);
                 if (i == 1 && Loan_Amount_TextBox.TextLength >= 20)
                 {
                     MessageBox.Show("Loan Amount Max");
@@ -289,8 +286,7 @@ namespace Calculator_Application_SDD___Selvevan
             {
                 // As with the loan amount, a single character is replaced by "0" so the interest
                 // rate box stays parseable. A rate of 0 leaves Total equal to the amount.
-                String Deleted = "0";
-                Interest_Rate_TextBox.Text = Deleted;
+                Interest_Rate_TextBox.Text = "0";
                 if (i == 1 && Loan_Amount_TextBox.TextLength >= 20)
                 {
                     MessageBox.Show("Loan Amount Max");
@@ -339,11 +335,10 @@ namespace Calculator_Application_SDD___Selvevan
 
             }
             // Loan length section. It edits only when i is 3.
-            String bazen = Loan_Length_TextBox.Text.ToString();
-            if (bazen.Length > 1 && i == 3)
+            String loanLengthText = Loan_Length_TextBox.Text;
+            if (loanLengthText.Length > 1 && i == 3)
             {
-                String subString = bazen.Remove(bazen.Length - 1);
-                Loan_Length_TextBox.Text = subString;
+                Loan_Length_TextBox.Text = loanLengthText.Remove(loanLengthText.Length - 1);
                 if (i == 1 && Loan_Amount_TextBox.TextLength >= 20)
                 {
                     MessageBox.Show("Loan Amount Max");
@@ -398,8 +393,7 @@ namespace Calculator_Application_SDD___Selvevan
             {
                 // A single character becomes "0" here too. The recomputation that follows divides
                 // by a loan length of 0.
-                String Deleted = "0";
-                Loan_Length_TextBox.Text = Deleted;
+                Loan_Length_TextBox.Text = "0";
                 if (i == 1 && Loan_Amount_TextBox.TextLength >= 20)
                 {
                     MessageBox.Show("Loan Amount Max");
