@@ -3035,26 +3035,21 @@ namespace Calculator_Application_SDD___Selvevan
         private void Backspace_Button_Click(object sender, EventArgs e)
         {
             //Start of declaring and assigned variables
-            string a = Circle_Radius_TextBox.Text.ToString();
+            string circleRadiusText = Circle_Radius_TextBox.Text;
             // All six texts are copied before anything changes, but only the copy matching i is
             // used. If i is still 0, meaning no input box has been clicked, none of the blocks
             // below match and the button does nothing.
-            string b = Base_Triangle_TextBox.Text.ToString();
-            string c = Height_Triangle_TextBox.Text.ToString();
-            string d = Length_Square_TextBox.Text.ToString();
-            // The sequence skips "e" because that name is already taken by the EventArgs parameter
-            // of this handler.
-            string f = Length_Rhombus_TextBox.Text.ToString();
-            string g = Height_Rhombus_TextBox.Text.ToString();
+            string triangleBaseText = Base_Triangle_TextBox.Text;
+            string triangleHeightText = Height_Triangle_TextBox.Text;
+            string squareLengthText = Length_Square_TextBox.Text;
+            string rhombusLengthText = Length_Rhombus_TextBox.Text;
+            string rhombusHeightText = Height_Rhombus_TextBox.Text;
 
             //Start of if else if statement 
-            if (a.Length > 1 && i == 1)
+            if (circleRadiusText.Length > 1 && i == 1)
             {
-                //String H = string a but removes nth character where n is length of string a minus one
-                String h = a.Remove(a.Length - 1);
-
-                //Circle radius text box value is h
-                Circle_Radius_TextBox.Text = h;
+                //Circle radius text box loses its last character
+                Circle_Radius_TextBox.Text = circleRadiusText.Remove(circleRadiusText.Length - 1);
 
                 // Once one character is removed, both branches recompute the circle from the
                 // shortened text; only the first also shows the maximum message. The digit keys
@@ -3101,13 +3096,10 @@ namespace Calculator_Application_SDD___Selvevan
                     History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
                 }
             }
-            else if (a.Length == 1 && i == 1)
+            else if (circleRadiusText.Length == 1 && i == 1)
             {
-                //String H = 0
-                String h = "0";
-
-                //Circle radius text box value is h
-                Circle_Radius_TextBox.Text = h;
+                //Circle radius text box value is 0
+                Circle_Radius_TextBox.Text = "0";
     
                 // With one character left, backspace writes "0" instead of clearing the box.
                 // Double.Parse therefore always gets a number, the radius becomes 0, the circle
@@ -3152,7 +3144,7 @@ namespace Calculator_Application_SDD___Selvevan
                     History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
                 }
             }
-            else if (a.Length == 0 && i == 1)
+            else if (circleRadiusText.Length == 0 && i == 1)
             {
                 //Have a message appear telling the user that they cant remove from an empty textbox
                 MessageBox.Show("You cant delete nothing");
@@ -3160,13 +3152,10 @@ namespace Calculator_Application_SDD___Selvevan
 
             // Each field has its own if/else chain keyed on its own i value, so exactly one chain
             // acts per press. The chains are independent, so their order does not matter.
-            if (b.Length > 1 && i == 2)
+            if (triangleBaseText.Length > 1 && i == 2)
             {
-                //String H = string b but removes nth character where n is length of string b minus one
-                String h = b.Remove(b.Length - 1);
-
-                //Base triangle text box value is h
-                Base_Triangle_TextBox.Text = h;
+                //Base triangle text box loses its last character
+                Base_Triangle_TextBox.Text = triangleBaseText.Remove(triangleBaseText.Length - 1);
 
                 // The triangle is recomputed with the stored TriangleHeight, which may come from
                 // much earlier input. For example, with height 10, shortening the base from "123"
@@ -3209,13 +3198,10 @@ namespace Calculator_Application_SDD___Selvevan
                     History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
                 }
             }
-            else if (b.Length == 1 && i == 2)
+            else if (triangleBaseText.Length == 1 && i == 2)
             {
-                //String H = 0
-                String h = "0";
-
-                //Base triangle text box value is h
-                Base_Triangle_TextBox.Text = h;
+                //Base triangle text box value is 0
+                Base_Triangle_TextBox.Text = "0";
                 
                 // The base becomes "0", so TriangleBase is 0 and the triangle area is 0 whatever
                 // the height is. It stays 0 on later height edits until a new base is typed.
@@ -3257,7 +3243,7 @@ namespace Calculator_Application_SDD___Selvevan
                     History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
                 }
             }
-            else if (b.Length == 0 && i == 2)
+            else if (triangleBaseText.Length == 0 && i == 2)
             {
                 //Have a message appear telling the user that they cant remove from an empty textbox
                 MessageBox.Show("You cant delete nothing");
@@ -3265,13 +3251,10 @@ namespace Calculator_Application_SDD___Selvevan
 
             // Triangle height chain. It matches the base chain above, but it updates
             // TriangleHeight and reuses TriangleBase.
-            if (c.Length > 1 && i == 3)
+            if (triangleHeightText.Length > 1 && i == 3)
             {
-                //String H = string c but removes nth character where n is length of string c minus one
-                String h = c.Remove(c.Length - 1);
-
-                //Height triangle text box value is h
-                Height_Triangle_TextBox.Text = h;
+                //Height triangle text box loses its last character
+                Height_Triangle_TextBox.Text = triangleHeightText.Remove(triangleHeightText.Length - 1);
 
                 // The triangle is recomputed with the stored TriangleBase. For example, with base
                 // 8, shortening the height from "150" to "15" gives (8 × 15) / 2 = 60.
@@ -3313,13 +3296,10 @@ namespace Calculator_Application_SDD___Selvevan
                     History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
                 }
             }
-            else if (c.Length == 1 && i == 3)
+            else if (triangleHeightText.Length == 1 && i == 3)
             {
-                //String H = 0
-                String h = "0";
-
-                //Height triangle text box value is h
-                Height_Triangle_TextBox.Text = h;
+                //Height triangle text box value is 0
+                Height_Triangle_TextBox.Text = "0";
                 
                 // The height becomes "0", so the triangle area is 0 until a non-zero height is
                 // typed again.
@@ -3361,7 +3341,7 @@ namespace Calculator_Application_SDD___Selvevan
                     History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
                 }
             }
-            else if (c.Length == 0 && i == 3)
+            else if (triangleHeightText.Length == 0 && i == 3)
             {
                 //Have a message appear telling the user that they cant remove from an empty textbox
                 MessageBox.Show("You cant delete nothing");
@@ -3369,13 +3349,10 @@ namespace Calculator_Application_SDD___Selvevan
 
             // Square side chain. The square has only one input, so its recompute never depends on
             // another field.
-            if (d.Length > 1 && i == 4)
+            if (squareLengthText.Length > 1 && i == 4)
             {
-                //String H = string d but removes nth character where n is length of string d minus one
-                String h = d.Remove(d.Length - 1);
-
-                //Length square text box value is h
-                Length_Square_TextBox.Text = h;
+                //Length square text box loses its last character
+                Length_Square_TextBox.Text = squareLengthText.Remove(squareLengthText.Length - 1);
 
                 // The square area is always taken from the shortened text. For example, "256"
                 // shortened to "25" gives 625.
@@ -3417,13 +3394,10 @@ namespace Calculator_Application_SDD___Selvevan
                     History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
                 }
             }
-            else if (d.Length == 1 && i == 4)
+            else if (squareLengthText.Length == 1 && i == 4)
             {
-                //String H = 0
-                String h = "0";
-
-                //Length square text box value is h
-                Length_Square_TextBox.Text = h;
+                //Length square text box value is 0
+                Length_Square_TextBox.Text = "0";
                 
                 // The side becomes "0", so the square area and the History entry for the square
                 // are both 0.
@@ -3465,7 +3439,7 @@ namespace Calculator_Application_SDD___Selvevan
                     History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
                 }
             }
-            else if (d.Length == 0 && i == 4)
+            else if (squareLengthText.Length == 0 && i == 4)
             {
                 //Have a message appear telling the user that they cant remove from an empty textbox
                 MessageBox.Show("You cant delete nothing");
@@ -3473,13 +3447,10 @@ namespace Calculator_Application_SDD___Selvevan
 
             // Rhombus side chain. Its recompute multiplies the shortened side by the stored
             // RhombusHeight.
-            if (f.Length > 1 && i == 5)
+            if (rhombusLengthText.Length > 1 && i == 5)
             {
-                //String H = string f but removes nth character where n is length of string f minus one
-                String h = f.Remove(f.Length - 1);
-               
-                //Length rhombus text box value is h
-                Length_Rhombus_TextBox.Text = h;
+                //Length rhombus text box loses its last character
+                Length_Rhombus_TextBox.Text = rhombusLengthText.Remove(rhombusLengthText.Length - 1);
                 
                 if (i == 5 && Length_Rhombus_TextBox.TextLength >= 4)
                 {
@@ -3519,13 +3490,10 @@ namespace Calculator_Application_SDD___Selvevan
                     History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
                 }
             }
-            else if (f.Length == 1 && i == 5)
+            else if (rhombusLengthText.Length == 1 && i == 5)
             {
-                //String H = 0
-                String h = "0";
-                
-                //Length rhombus text box value is h
-                Length_Rhombus_TextBox.Text = h;
+                //Length rhombus text box value is 0
+                Length_Rhombus_TextBox.Text = "0";
 
                 if (i == 5 && Length_Rhombus_TextBox.TextLength >= 4)
                 {
@@ -3565,7 +3533,7 @@ namespace Calculator_Application_SDD___Selvevan
                     History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
                 }
             }
-            else if (f.Length == 0 && i == 5)
+            else if (rhombusLengthText.Length == 0 && i == 5)
             {
                 //Have a message appear telling the user that they cant remove from an empty textbox
                 MessageBox.Show("You cant delete nothing");
@@ -3573,13 +3541,10 @@ namespace Calculator_Application_SDD___Selvevan
 
             // Rhombus height chain. Its recompute multiplies the stored RhombusLength by the
             // shortened height.
-            if (g.Length > 1 && i == 6)
+            if (rhombusHeightText.Length > 1 && i == 6)
             {
-                //String H = string g but removes nth character where n is length of string g minus one
-                String h = g.Remove(g.Length - 1);
-                
-                //Height rhombus text box value is h
-                Height_Rhombus_TextBox.Text = h;
+                //Height rhombus text box loses its last character
+                Height_Rhombus_TextBox.Text = rhombusHeightText.Remove(rhombusHeightText.Length - 1);
                 
                 // For example, with side 5, shortening the height from "40" to "4" gives 5 × 4 =
                 // 20.
@@ -3621,13 +3586,10 @@ namespace Calculator_Application_SDD___Selvevan
                     History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
                 }
             }
-            else if (g.Length == 1 && i == 6)
+            else if (rhombusHeightText.Length == 1 && i == 6)
             {
-                //String H = 0
-                String h = "0";
-                
-                //Height rhombus text box value is h
-                Height_Rhombus_TextBox.Text = h;
+                //Height rhombus text box value is 0
+                Height_Rhombus_TextBox.Text = "0";
                 
                 // The height becomes "0", so the rhombus area is 0 until a non-zero height is
                 // typed again; the stored side is kept.
@@ -3669,7 +3631,7 @@ namespace Calculator_Application_SDD___Selvevan
                     History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
                 }
             }
-            else if (g.Length == 0 && i == 6)
+            else if (rhombusHeightText.Length == 0 && i == 6)
             {
                 //Have a message appear telling the user that they cant remove from an empty textbox
                 MessageBox.Show("You cant delete nothing");
