@@ -12,15 +12,15 @@ namespace Calculator_Application_SDD___Selvevan
         int i;
 
         //Setting vaariables for the circle area calculator
-        double CircleArea;
+        double CircleRadius;
         /// <summary>
-        /// CircleAreafr holds the computed area, π × r². The radius itself is kept in CircleArea,
-        /// and History takes the value of CircleAreafr. For example, a radius of "3" gives 9 × π,
+        /// CircleArea holds the computed area, π × r², which History records. For example, a
+        /// radius of "3" gives 9 × π,
         /// which Convert.ToString on .NET Framework prints to 15 significant digits as
         /// 28.2743338823081. The digit keys stop appending at four characters, so the largest typed
         /// radius is 9999, giving an area of about 3.14e8, well inside double range.
         /// </summary>
-        double CircleAreafr;
+        double CircleArea;
 
         //Setting vaariables fo rthe triangle area calculator
         double TriangleArea;
@@ -299,16 +299,16 @@ namespace Calculator_Application_SDD___Selvevan
                 Circle_Radius_TextBox.Focus();
 
                 //Variable equals Circle_Radius_Textbox
-                CircleArea = Double.Parse(Circle_Radius_TextBox.Text);
+                CircleRadius = Double.Parse(Circle_Radius_TextBox.Text);
 
                 //Calculation for the area of a circle
-                CircleAreafr = (CircleArea * CircleArea) * Math.PI;
+                CircleArea = (CircleRadius * CircleRadius) * Math.PI;
 
-                //Circle Area textbox changed its textual value to variable CircleAreafr 
-                Circle_Area_TextBox.Text = Convert.ToString(CircleAreafr);
+                //Circle Area textbox changed its textual value to variable CircleArea 
+                Circle_Area_TextBox.Text = Convert.ToString(CircleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 1)
@@ -320,16 +320,16 @@ namespace Calculator_Application_SDD___Selvevan
                 Circle_Radius_TextBox.Text = Circle_Radius_TextBox.Text + "1";
 
                 //Variable equals Circle_Radius_Textbox
-                CircleArea = Double.Parse(Circle_Radius_TextBox.Text);
+                CircleRadius = Double.Parse(Circle_Radius_TextBox.Text);
 
                 //Calculation for the area of a circle
-                CircleAreafr = (CircleArea * CircleArea) * Math.PI;
+                CircleArea = (CircleRadius * CircleRadius) * Math.PI;
 
-                //Circle Area textbox changed its textual value to variable CircleAreafr 
-                Circle_Area_TextBox.Text = Convert.ToString(CircleAreafr);
+                //Circle Area textbox changed its textual value to variable CircleArea 
+                Circle_Area_TextBox.Text = Convert.ToString(CircleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -350,7 +350,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 2)
@@ -371,7 +371,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -392,7 +392,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 3)
@@ -413,7 +413,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -434,7 +434,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Square_TextBox.Text = Convert.ToString(SquareArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 4)
@@ -455,7 +455,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Square_TextBox.Text = Convert.ToString(SquareArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -476,7 +476,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 5)
@@ -497,7 +497,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -518,7 +518,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 6)
@@ -539,7 +539,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
         }
         //End of One Button Click Event
@@ -557,16 +557,16 @@ namespace Calculator_Application_SDD___Selvevan
                 Circle_Radius_TextBox.Focus();
 
                 //Variable equals Circle_Radius_Textbox
-                CircleArea = Double.Parse(Circle_Radius_TextBox.Text);
+                CircleRadius = Double.Parse(Circle_Radius_TextBox.Text);
 
                 //Calculation for the area of a circle
-                CircleAreafr = (CircleArea * CircleArea) * Math.PI;
+                CircleArea = (CircleRadius * CircleRadius) * Math.PI;
 
-                //Circle Area textbox changed its textual value to variable CircleAreafr 
-                Circle_Area_TextBox.Text = Convert.ToString(CircleAreafr);
+                //Circle Area textbox changed its textual value to variable CircleArea 
+                Circle_Area_TextBox.Text = Convert.ToString(CircleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 1)
@@ -578,16 +578,16 @@ namespace Calculator_Application_SDD___Selvevan
                 Circle_Radius_TextBox.Text = Circle_Radius_TextBox.Text + "2";
 
                 //Variable equals Circle_Radius_Textbox
-                CircleArea = Double.Parse(Circle_Radius_TextBox.Text);
+                CircleRadius = Double.Parse(Circle_Radius_TextBox.Text);
 
                 //Calculation for the area of a circle
-                CircleAreafr = (CircleArea * CircleArea) * Math.PI;
+                CircleArea = (CircleRadius * CircleRadius) * Math.PI;
 
-                //Circle Area textbox changed its textual value to variable CircleAreafr 
-                Circle_Area_TextBox.Text = Convert.ToString(CircleAreafr);
+                //Circle Area textbox changed its textual value to variable CircleArea 
+                Circle_Area_TextBox.Text = Convert.ToString(CircleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -608,7 +608,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 2)
@@ -629,7 +629,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -650,7 +650,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 3)
@@ -671,7 +671,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -692,7 +692,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Square_TextBox.Text = Convert.ToString(SquareArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 4)
@@ -713,7 +713,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Square_TextBox.Text = Convert.ToString(SquareArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -734,7 +734,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 5)
@@ -755,7 +755,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -776,7 +776,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
             else if (i == 6)
             {
@@ -796,7 +796,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
         }
         //End of Two Button Click Event
@@ -814,16 +814,16 @@ namespace Calculator_Application_SDD___Selvevan
                 Circle_Radius_TextBox.Focus();
 
                 //Variable equals Circle_Radius_Textbox
-                CircleArea = Double.Parse(Circle_Radius_TextBox.Text);
+                CircleRadius = Double.Parse(Circle_Radius_TextBox.Text);
 
                 //Calculation for the area of a circle
-                CircleAreafr = (CircleArea * CircleArea) * Math.PI;
+                CircleArea = (CircleRadius * CircleRadius) * Math.PI;
 
-                //Circle Area textbox changed its textual value to variable CircleAreafr 
-                Circle_Area_TextBox.Text = Convert.ToString(CircleAreafr);
+                //Circle Area textbox changed its textual value to variable CircleArea 
+                Circle_Area_TextBox.Text = Convert.ToString(CircleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 1)
@@ -835,16 +835,16 @@ namespace Calculator_Application_SDD___Selvevan
                 Circle_Radius_TextBox.Text = Circle_Radius_TextBox.Text + "3";
 
                 //Variable equals Circle_Radius_Textbox
-                CircleArea = Double.Parse(Circle_Radius_TextBox.Text);
+                CircleRadius = Double.Parse(Circle_Radius_TextBox.Text);
 
                 //Calculation for the area of a circle
-                CircleAreafr = (CircleArea * CircleArea) * Math.PI;
+                CircleArea = (CircleRadius * CircleRadius) * Math.PI;
 
-                //Circle Area textbox changed its textual value to variable CircleAreafr 
-                Circle_Area_TextBox.Text = Convert.ToString(CircleAreafr);
+                //Circle Area textbox changed its textual value to variable CircleArea 
+                Circle_Area_TextBox.Text = Convert.ToString(CircleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -865,7 +865,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 2)
@@ -886,7 +886,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -907,7 +907,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 3)
@@ -928,7 +928,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -949,7 +949,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Square_TextBox.Text = Convert.ToString(SquareArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 4)
@@ -970,7 +970,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Square_TextBox.Text = Convert.ToString(SquareArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -991,7 +991,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 5)
@@ -1012,7 +1012,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -1033,7 +1033,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 6)
@@ -1054,7 +1054,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
         }
         //End of Three Button Click Event
@@ -1072,16 +1072,16 @@ namespace Calculator_Application_SDD___Selvevan
                 Circle_Radius_TextBox.Focus();
 
                 //Variable equals Circle_Radius_Textbox
-                CircleArea = Double.Parse(Circle_Radius_TextBox.Text);
+                CircleRadius = Double.Parse(Circle_Radius_TextBox.Text);
 
                 //Calculation for the area of a circle
-                CircleAreafr = (CircleArea * CircleArea) * Math.PI;
+                CircleArea = (CircleRadius * CircleRadius) * Math.PI;
 
-                //Circle Area textbox changed its textual value to variable CircleAreafr 
-                Circle_Area_TextBox.Text = Convert.ToString(CircleAreafr);
+                //Circle Area textbox changed its textual value to variable CircleArea 
+                Circle_Area_TextBox.Text = Convert.ToString(CircleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 1)
@@ -1093,16 +1093,16 @@ namespace Calculator_Application_SDD___Selvevan
                 Circle_Radius_TextBox.Text = Circle_Radius_TextBox.Text + "4";
 
                 //Variable equals Circle_Radius_Textbox
-                CircleArea = Double.Parse(Circle_Radius_TextBox.Text);
+                CircleRadius = Double.Parse(Circle_Radius_TextBox.Text);
 
                 //Calculation for the area of a circle
-                CircleAreafr = (CircleArea * CircleArea) * Math.PI;
+                CircleArea = (CircleRadius * CircleRadius) * Math.PI;
 
-                //Circle Area textbox changed its textual value to variable CircleAreafr 
-                Circle_Area_TextBox.Text = Convert.ToString(CircleAreafr);
+                //Circle Area textbox changed its textual value to variable CircleArea 
+                Circle_Area_TextBox.Text = Convert.ToString(CircleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -1123,7 +1123,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 2)
@@ -1144,7 +1144,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -1165,7 +1165,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 3)
@@ -1186,7 +1186,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -1207,7 +1207,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Square_TextBox.Text = Convert.ToString(SquareArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 4)
@@ -1228,7 +1228,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Square_TextBox.Text = Convert.ToString(SquareArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -1249,7 +1249,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 5)
@@ -1270,7 +1270,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -1291,7 +1291,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 6)
@@ -1312,7 +1312,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
         }
         //End of Four Button Click Event
@@ -1330,16 +1330,16 @@ namespace Calculator_Application_SDD___Selvevan
                 Circle_Radius_TextBox.Focus();
 
                 //Variable equals Circle_Radius_Textbox
-                CircleArea = Double.Parse(Circle_Radius_TextBox.Text);
+                CircleRadius = Double.Parse(Circle_Radius_TextBox.Text);
 
                 //Calculation for the area of a circle
-                CircleAreafr = (CircleArea * CircleArea) * Math.PI;
+                CircleArea = (CircleRadius * CircleRadius) * Math.PI;
 
-                //Circle Area textbox changed its textual value to variable CircleAreafr 
-                Circle_Area_TextBox.Text = Convert.ToString(CircleAreafr);
+                //Circle Area textbox changed its textual value to variable CircleArea 
+                Circle_Area_TextBox.Text = Convert.ToString(CircleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 1)
@@ -1351,16 +1351,16 @@ namespace Calculator_Application_SDD___Selvevan
                 Circle_Radius_TextBox.Text = Circle_Radius_TextBox.Text + "5";
 
                 //Variable equals Circle_Radius_Textbox
-                CircleArea = Double.Parse(Circle_Radius_TextBox.Text);
+                CircleRadius = Double.Parse(Circle_Radius_TextBox.Text);
 
                 //Calculation for the area of a circle
-                CircleAreafr = (CircleArea * CircleArea) * Math.PI;
+                CircleArea = (CircleRadius * CircleRadius) * Math.PI;
 
-                //Circle Area textbox changed its textual value to variable CircleAreafr 
-                Circle_Area_TextBox.Text = Convert.ToString(CircleAreafr);
+                //Circle Area textbox changed its textual value to variable CircleArea 
+                Circle_Area_TextBox.Text = Convert.ToString(CircleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -1381,7 +1381,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 2)
@@ -1402,7 +1402,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -1423,7 +1423,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 3)
@@ -1444,7 +1444,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -1465,7 +1465,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Square_TextBox.Text = Convert.ToString(SquareArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 4)
@@ -1486,7 +1486,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Square_TextBox.Text = Convert.ToString(SquareArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -1507,7 +1507,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 5)
@@ -1528,7 +1528,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -1549,7 +1549,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 6)
@@ -1570,7 +1570,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
         }
         //End of Five Button Click Event
@@ -1588,16 +1588,16 @@ namespace Calculator_Application_SDD___Selvevan
                 Circle_Radius_TextBox.Focus();
 
                 //Variable equals Circle_Radius_Textbox
-                CircleArea = Double.Parse(Circle_Radius_TextBox.Text);
+                CircleRadius = Double.Parse(Circle_Radius_TextBox.Text);
 
                 //Calculation for the area of a circle
-                CircleAreafr = (CircleArea * CircleArea) * Math.PI;
+                CircleArea = (CircleRadius * CircleRadius) * Math.PI;
 
-                //Circle Area textbox changed its textual value to variable CircleAreafr 
-                Circle_Area_TextBox.Text = Convert.ToString(CircleAreafr);
+                //Circle Area textbox changed its textual value to variable CircleArea 
+                Circle_Area_TextBox.Text = Convert.ToString(CircleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 1)
@@ -1609,16 +1609,16 @@ namespace Calculator_Application_SDD___Selvevan
                 Circle_Radius_TextBox.Text = Circle_Radius_TextBox.Text + "6";
 
                 //Variable equals Circle_Radius_Textbox
-                CircleArea = Double.Parse(Circle_Radius_TextBox.Text);
+                CircleRadius = Double.Parse(Circle_Radius_TextBox.Text);
 
                 //Calculation for the area of a circle
-                CircleAreafr = (CircleArea * CircleArea) * Math.PI;
+                CircleArea = (CircleRadius * CircleRadius) * Math.PI;
 
-                //Circle Area textbox changed its textual value to variable CircleAreafr 
-                Circle_Area_TextBox.Text = Convert.ToString(CircleAreafr);
+                //Circle Area textbox changed its textual value to variable CircleArea 
+                Circle_Area_TextBox.Text = Convert.ToString(CircleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -1639,7 +1639,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 2)
@@ -1660,7 +1660,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -1681,7 +1681,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 3)
@@ -1702,7 +1702,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -1723,7 +1723,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Square_TextBox.Text = Convert.ToString(SquareArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 4)
@@ -1744,7 +1744,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Square_TextBox.Text = Convert.ToString(SquareArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -1765,7 +1765,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 5)
@@ -1786,7 +1786,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -1807,7 +1807,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 6)
@@ -1828,7 +1828,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
         }
         //End of Six Button Click Event
@@ -1846,16 +1846,16 @@ namespace Calculator_Application_SDD___Selvevan
                 Circle_Radius_TextBox.Focus();
 
                 //Variable equals Circle_Radius_Textbox
-                CircleArea = Double.Parse(Circle_Radius_TextBox.Text);
+                CircleRadius = Double.Parse(Circle_Radius_TextBox.Text);
 
                 //Calculation for the area of a circle
-                CircleAreafr = (CircleArea * CircleArea) * Math.PI;
+                CircleArea = (CircleRadius * CircleRadius) * Math.PI;
 
-                //Circle Area textbox changed its textual value to variable CircleAreafr 
-                Circle_Area_TextBox.Text = Convert.ToString(CircleAreafr);
+                //Circle Area textbox changed its textual value to variable CircleArea 
+                Circle_Area_TextBox.Text = Convert.ToString(CircleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 1)
@@ -1867,16 +1867,16 @@ namespace Calculator_Application_SDD___Selvevan
                 Circle_Radius_TextBox.Text = Circle_Radius_TextBox.Text + "7";
 
                 //Variable equals Circle_Radius_Textbox
-                CircleArea = Double.Parse(Circle_Radius_TextBox.Text);
+                CircleRadius = Double.Parse(Circle_Radius_TextBox.Text);
 
                 //Calculation for the area of a circle
-                CircleAreafr = (CircleArea * CircleArea) * Math.PI;
+                CircleArea = (CircleRadius * CircleRadius) * Math.PI;
 
-                //Circle Area textbox changed its textual value to variable CircleAreafr 
-                Circle_Area_TextBox.Text = Convert.ToString(CircleAreafr);
+                //Circle Area textbox changed its textual value to variable CircleArea 
+                Circle_Area_TextBox.Text = Convert.ToString(CircleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -1897,7 +1897,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 2)
@@ -1918,7 +1918,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -1939,7 +1939,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 3)
@@ -1960,7 +1960,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -1981,7 +1981,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Square_TextBox.Text = Convert.ToString(SquareArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 4)
@@ -2002,7 +2002,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Square_TextBox.Text = Convert.ToString(SquareArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -2023,7 +2023,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 5)
@@ -2044,7 +2044,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -2065,7 +2065,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 6)
@@ -2086,7 +2086,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
         }
         //End of Seven Button Click Event
@@ -2104,16 +2104,16 @@ namespace Calculator_Application_SDD___Selvevan
                 Circle_Radius_TextBox.Focus();
 
                 //Variable equals Circle_Radius_Textbox
-                CircleArea = Double.Parse(Circle_Radius_TextBox.Text);
+                CircleRadius = Double.Parse(Circle_Radius_TextBox.Text);
 
                 //Calculation for the area of a circle
-                CircleAreafr = (CircleArea * CircleArea) * Math.PI;
+                CircleArea = (CircleRadius * CircleRadius) * Math.PI;
 
-                //Circle Area textbox changed its textual value to variable CircleAreafr 
-                Circle_Area_TextBox.Text = Convert.ToString(CircleAreafr);
+                //Circle Area textbox changed its textual value to variable CircleArea 
+                Circle_Area_TextBox.Text = Convert.ToString(CircleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 1)
@@ -2125,16 +2125,16 @@ namespace Calculator_Application_SDD___Selvevan
                 Circle_Radius_TextBox.Text = Circle_Radius_TextBox.Text + "8";
 
                 //Variable equals Circle_Radius_Textbox
-                CircleArea = Double.Parse(Circle_Radius_TextBox.Text);
+                CircleRadius = Double.Parse(Circle_Radius_TextBox.Text);
 
                 //Calculation for the area of a circle
-                CircleAreafr = (CircleArea * CircleArea) * Math.PI;
+                CircleArea = (CircleRadius * CircleRadius) * Math.PI;
 
-                //Circle Area textbox changed its textual value to variable CircleAreafr 
-                Circle_Area_TextBox.Text = Convert.ToString(CircleAreafr);
+                //Circle Area textbox changed its textual value to variable CircleArea 
+                Circle_Area_TextBox.Text = Convert.ToString(CircleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -2155,7 +2155,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 2)
@@ -2176,7 +2176,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -2197,7 +2197,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 3)
@@ -2218,7 +2218,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -2239,7 +2239,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Square_TextBox.Text = Convert.ToString(SquareArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 4)
@@ -2260,7 +2260,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Square_TextBox.Text = Convert.ToString(SquareArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -2281,7 +2281,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 5)
@@ -2302,7 +2302,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -2323,7 +2323,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 6)
@@ -2344,7 +2344,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
         }
         //End of Eight Button Click Event
@@ -2362,16 +2362,16 @@ namespace Calculator_Application_SDD___Selvevan
                 Circle_Radius_TextBox.Focus();
 
                 //Variable equals Circle_Radius_Textbox
-                CircleArea = Double.Parse(Circle_Radius_TextBox.Text);
+                CircleRadius = Double.Parse(Circle_Radius_TextBox.Text);
 
                 //Calculation for the area of a circle
-                CircleAreafr = (CircleArea * CircleArea) * Math.PI;
+                CircleArea = (CircleRadius * CircleRadius) * Math.PI;
 
-                //Circle Area textbox changed its textual value to variable CircleAreafr 
-                Circle_Area_TextBox.Text = Convert.ToString(CircleAreafr);
+                //Circle Area textbox changed its textual value to variable CircleArea 
+                Circle_Area_TextBox.Text = Convert.ToString(CircleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 1)
@@ -2383,16 +2383,16 @@ namespace Calculator_Application_SDD___Selvevan
                 Circle_Radius_TextBox.Text = Circle_Radius_TextBox.Text + "9";
 
                 //Variable equals Circle_Radius_Textbox
-                CircleArea = Double.Parse(Circle_Radius_TextBox.Text);
+                CircleRadius = Double.Parse(Circle_Radius_TextBox.Text);
 
                 //Calculation for the area of a circle
-                CircleAreafr = (CircleArea * CircleArea) * Math.PI;
+                CircleArea = (CircleRadius * CircleRadius) * Math.PI;
 
-                //Circle Area textbox changed its textual value to variable CircleAreafr 
-                Circle_Area_TextBox.Text = Convert.ToString(CircleAreafr);
+                //Circle Area textbox changed its textual value to variable CircleArea 
+                Circle_Area_TextBox.Text = Convert.ToString(CircleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -2413,7 +2413,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 2)
@@ -2434,7 +2434,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -2455,7 +2455,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 3)
@@ -2476,7 +2476,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -2497,7 +2497,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Square_TextBox.Text = Convert.ToString(SquareArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 4)
@@ -2518,7 +2518,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Square_TextBox.Text = Convert.ToString(SquareArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -2539,7 +2539,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 5)
@@ -2560,7 +2560,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -2581,7 +2581,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 6)
@@ -2602,7 +2602,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
         }
         //End of Nine Button Click Event
@@ -2733,16 +2733,16 @@ namespace Calculator_Application_SDD___Selvevan
                 Circle_Radius_TextBox.Focus();
 
                 //Variable equals Circle_Radius_Textbox
-                CircleArea = Double.Parse(Circle_Radius_TextBox.Text);
+                CircleRadius = Double.Parse(Circle_Radius_TextBox.Text);
 
                 //Calculation for the area of a circle
-                CircleAreafr = (CircleArea * CircleArea) * Math.PI;
+                CircleArea = (CircleRadius * CircleRadius) * Math.PI;
 
-                //Circle Area textbox changed its textual value to variable CircleAreafr 
-                Circle_Area_TextBox.Text = Convert.ToString(CircleAreafr);
+                //Circle Area textbox changed its textual value to variable CircleArea 
+                Circle_Area_TextBox.Text = Convert.ToString(CircleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 1)
@@ -2754,16 +2754,16 @@ namespace Calculator_Application_SDD___Selvevan
                 Circle_Radius_TextBox.Text = Circle_Radius_TextBox.Text + "0";
 
                 //Variable equals Circle_Radius_Textbox
-                CircleArea = Double.Parse(Circle_Radius_TextBox.Text);
+                CircleRadius = Double.Parse(Circle_Radius_TextBox.Text);
 
                 //Calculation for the area of a circle
-                CircleAreafr = (CircleArea * CircleArea) * Math.PI;
+                CircleArea = (CircleRadius * CircleRadius) * Math.PI;
 
-                //Circle Area textbox changed its textual value to variable CircleAreafr 
-                Circle_Area_TextBox.Text = Convert.ToString(CircleAreafr);
+                //Circle Area textbox changed its textual value to variable CircleArea 
+                Circle_Area_TextBox.Text = Convert.ToString(CircleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -2785,7 +2785,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 2)
@@ -2806,7 +2806,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -2827,7 +2827,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 3)
@@ -2848,7 +2848,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -2869,7 +2869,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Square_TextBox.Text = Convert.ToString(SquareArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 4)
@@ -2890,7 +2890,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Square_TextBox.Text = Convert.ToString(SquareArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -2911,7 +2911,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 5)
@@ -2932,7 +2932,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
 
             //Start of If else if statemenets
@@ -2953,7 +2953,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
             }
             else if (i == 6)
@@ -2974,7 +2974,7 @@ namespace Calculator_Application_SDD___Selvevan
                 Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                 //Values of every shape are stored for history so the calculations carry across
-                History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
             }
         }
         //End of Zero Button Click Event
@@ -3066,16 +3066,16 @@ namespace Calculator_Application_SDD___Selvevan
                     Circle_Radius_TextBox.Focus();
                
                     //Variable equals Circle_Radius_Textbox
-                    CircleArea = Double.Parse(Circle_Radius_TextBox.Text);
+                    CircleRadius = Double.Parse(Circle_Radius_TextBox.Text);
 
                     //Calculation for the area of a circle
-                    CircleAreafr = (CircleArea * CircleArea) * Math.PI;
+                    CircleArea = (CircleRadius * CircleRadius) * Math.PI;
 
-                    //Circle Area textbox changed its textual value to variable CircleAreafr 
-                    Circle_Area_TextBox.Text = Convert.ToString(CircleAreafr);
+                    //Circle Area textbox changed its textual value to variable CircleArea 
+                    Circle_Area_TextBox.Text = Convert.ToString(CircleArea);
 
                     //Values of every shape are stored for history so the calculations carry across
-                    History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea+ "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                    History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea+ "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
                 }
                 else if (i == 1)
@@ -3084,16 +3084,16 @@ namespace Calculator_Application_SDD___Selvevan
                     Circle_Radius_TextBox.Focus();
                 
                     //Variable equals Circle_Radius_Textbox
-                    CircleArea = Double.Parse(Circle_Radius_TextBox.Text);
+                    CircleRadius = Double.Parse(Circle_Radius_TextBox.Text);
 
                     //Calculation for the area of a circle
-                    CircleAreafr = (CircleArea * CircleArea) * Math.PI;
+                    CircleArea = (CircleRadius * CircleRadius) * Math.PI;
 
-                    //Circle Area textbox changed its textual value to variable CircleAreafr 
-                    Circle_Area_TextBox.Text = Convert.ToString(CircleAreafr);
+                    //Circle Area textbox changed its textual value to variable CircleArea 
+                    Circle_Area_TextBox.Text = Convert.ToString(CircleArea);
 
                     //Values of every shape are stored for history so the calculations carry across
-                    History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                    History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
                 }
             }
             else if (circleRadiusText.Length == 1 && i == 1)
@@ -3114,16 +3114,16 @@ namespace Calculator_Application_SDD___Selvevan
                     Circle_Radius_TextBox.Focus();
                     
                     //Variable equals Circle_Radius_Textbox
-                    CircleArea = Double.Parse(Circle_Radius_TextBox.Text);
+                    CircleRadius = Double.Parse(Circle_Radius_TextBox.Text);
 
                     //Calculation for the area of a circle
-                    CircleAreafr = (CircleArea * CircleArea) * Math.PI;
+                    CircleArea = (CircleRadius * CircleRadius) * Math.PI;
 
-                    //Circle Area textbox changed its textual value to variable CircleAreafr 
-                    Circle_Area_TextBox.Text = Convert.ToString(CircleAreafr);
+                    //Circle Area textbox changed its textual value to variable CircleArea 
+                    Circle_Area_TextBox.Text = Convert.ToString(CircleArea);
 
                     //Values of every shape are stored for history so the calculations carry across
-                    History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                    History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
 
                 }
                 else if (i == 1)
@@ -3132,16 +3132,16 @@ namespace Calculator_Application_SDD___Selvevan
                     Circle_Radius_TextBox.Focus();
                     
                     //Variable equals Circle_Radius_Textbox
-                    CircleArea = Double.Parse(Circle_Radius_TextBox.Text);
+                    CircleRadius = Double.Parse(Circle_Radius_TextBox.Text);
 
                     //Calculation for the area of a circle
-                    CircleAreafr = (CircleArea * CircleArea) * Math.PI;
+                    CircleArea = (CircleRadius * CircleRadius) * Math.PI;
 
-                    //Circle Area textbox changed its textual value to variable CircleAreafr 
-                    Circle_Area_TextBox.Text = Convert.ToString(CircleAreafr);
+                    //Circle Area textbox changed its textual value to variable CircleArea 
+                    Circle_Area_TextBox.Text = Convert.ToString(CircleArea);
 
                     //Values of every shape are stored for history so the calculations carry across
-                    History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                    History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
                 }
             }
             else if (circleRadiusText.Length == 0 && i == 1)
@@ -3178,7 +3178,7 @@ namespace Calculator_Application_SDD___Selvevan
                     Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                     //Values of every shape are stored for history so the calculations carry across
-                    History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                    History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
                 }
                 else if (i == 2)
                 {
@@ -3195,7 +3195,7 @@ namespace Calculator_Application_SDD___Selvevan
                     Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                     //Values of every shape are stored for history so the calculations carry across
-                    History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                    History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
                 }
             }
             else if (triangleBaseText.Length == 1 && i == 2)
@@ -3223,7 +3223,7 @@ namespace Calculator_Application_SDD___Selvevan
                     Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                     //Values of every shape are stored for history so the calculations carry across
-                    History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                    History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
                 }
                 else if (i == 2)
                 {
@@ -3240,7 +3240,7 @@ namespace Calculator_Application_SDD___Selvevan
                     Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                     //Values of every shape are stored for history so the calculations carry across
-                    History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                    History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
                 }
             }
             else if (triangleBaseText.Length == 0 && i == 2)
@@ -3276,7 +3276,7 @@ namespace Calculator_Application_SDD___Selvevan
                     Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                     //Values of every shape are stored for history so the calculations carry across
-                    History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                    History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
                 }
                 else if (i == 3)
                 {
@@ -3293,7 +3293,7 @@ namespace Calculator_Application_SDD___Selvevan
                     Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                     //Values of every shape are stored for history so the calculations carry across
-                    History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                    History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
                 }
             }
             else if (triangleHeightText.Length == 1 && i == 3)
@@ -3321,7 +3321,7 @@ namespace Calculator_Application_SDD___Selvevan
                     Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                     //Values of every shape are stored for history so the calculations carry across
-                    History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                    History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
                 }
                 else if (i == 3)
                 {
@@ -3338,7 +3338,7 @@ namespace Calculator_Application_SDD___Selvevan
                     Area_Triangle_TextBox.Text = Convert.ToString(TriangleArea);
 
                     //Values of every shape are stored for history so the calculations carry across
-                    History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                    History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
                 }
             }
             else if (triangleHeightText.Length == 0 && i == 3)
@@ -3374,7 +3374,7 @@ namespace Calculator_Application_SDD___Selvevan
                     Area_Square_TextBox.Text = Convert.ToString(SquareArea);
 
                     //Values of every shape are stored for history so the calculations carry across
-                    History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                    History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
                 }
                 else if (i == 4)
                 {
@@ -3391,7 +3391,7 @@ namespace Calculator_Application_SDD___Selvevan
                     Area_Square_TextBox.Text = Convert.ToString(SquareArea);
 
                     //Values of every shape are stored for history so the calculations carry across
-                    History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                    History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
                 }
             }
             else if (squareLengthText.Length == 1 && i == 4)
@@ -3419,7 +3419,7 @@ namespace Calculator_Application_SDD___Selvevan
                     Area_Square_TextBox.Text = Convert.ToString(SquareArea);
 
                     //Values of every shape are stored for history so the calculations carry across
-                    History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                    History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
                 }
                 else if (i == 4)
                 {
@@ -3436,7 +3436,7 @@ namespace Calculator_Application_SDD___Selvevan
                     Area_Square_TextBox.Text = Convert.ToString(SquareArea);
 
                     //Values of every shape are stored for history so the calculations carry across
-                    History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                    History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
                 }
             }
             else if (squareLengthText.Length == 0 && i == 4)
@@ -3470,7 +3470,7 @@ namespace Calculator_Application_SDD___Selvevan
                     Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                     //Values of every shape are stored for history so the calculations carry across
-                    History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                    History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
                 }
                 else if (i == 5)
                 {
@@ -3487,7 +3487,7 @@ namespace Calculator_Application_SDD___Selvevan
                     Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                     //Values of every shape are stored for history so the calculations carry across
-                    History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                    History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
                 }
             }
             else if (rhombusLengthText.Length == 1 && i == 5)
@@ -3513,7 +3513,7 @@ namespace Calculator_Application_SDD___Selvevan
                     Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                     //Values of every shape are stored for history so the calculations carry across
-                    History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                    History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
                 }
                 else if (i == 5)
                 {
@@ -3530,7 +3530,7 @@ namespace Calculator_Application_SDD___Selvevan
                     Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                     //Values of every shape are stored for history so the calculations carry across
-                    History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                    History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
                 }
             }
             else if (rhombusLengthText.Length == 0 && i == 5)
@@ -3566,7 +3566,7 @@ namespace Calculator_Application_SDD___Selvevan
                     Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                     //Values of every shape are stored for history so the calculations carry across
-                    History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                    History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
                 }
                 else if (i == 6)
                 {
@@ -3583,7 +3583,7 @@ namespace Calculator_Application_SDD___Selvevan
                     Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                     //Values of every shape are stored for history so the calculations carry across
-                    History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                    History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
                 }
             }
             else if (rhombusHeightText.Length == 1 && i == 6)
@@ -3611,7 +3611,7 @@ namespace Calculator_Application_SDD___Selvevan
                     Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                     //Values of every shape are stored for history so the calculations carry across
-                    History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                    History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
                 }
                 else if (i == 6)
                 {
@@ -3628,7 +3628,7 @@ namespace Calculator_Application_SDD___Selvevan
                     Area_Rhombus_TextBox.Text = Convert.ToString(RhombusArea);
 
                     //Values of every shape are stored for history so the calculations carry across
-                    History = ("CircleArea=" + CircleAreafr + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
+                    History = ("CircleArea=" + CircleArea + "\nTriangleArea=" + TriangleArea + "\nSquareArea=" + SquareArea + "\nRhombusArea=" + RhombusArea + "\n");
                 }
             }
             else if (rhombusHeightText.Length == 0 && i == 6)
